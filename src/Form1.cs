@@ -40,8 +40,8 @@ namespace Citation_Management_System
 		{
 			// Opened in append mode, so exporting the same citation number twice adds a second
 			// report to the end of the same file instead of replacing it. The number is taken into
-			// the file name as typed.
-			var writer = global::Citation_Management_System.My.MyProject.Computer.FileSystem.OpenTextFileWriter("Citation Number " + this.TextBox1.Text + ".citation", true);
+			// the file name with each character that a file name can't hold, such as a slash, made "_".
+			var writer = global::Citation_Management_System.My.MyProject.Computer.FileSystem.OpenTextFileWriter("Citation Number " + string.Join("_", this.TextBox1.Text.Split(System.IO.Path.GetInvalidFileNameChars())) + ".citation", true);
 			{
 				writer.WriteLine("Report Management System - Exported Report");
 				writer.WriteLine("Case Number: " + this.TextBox1.Text);

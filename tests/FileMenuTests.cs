@@ -104,6 +104,14 @@ namespace Citation_Management_System.Tests
 		}
 
 		[Fact]
+		public void ExportOfANumberWithASlashWritesItsFileInTheWorkingDirectory()
+		{
+			Fill("12/34");
+			Export("No");
+			Assert.Equal("Case Number: 12/34", File.ReadAllLines(Path.Combine(_Directory, "Citation Number 12_34.citation"))[1]);
+		}
+
+		[Fact]
 		public void ExportingANumberAgainAppendsASecondReportAndYesClearsTheForm()
 		{
 			Fill("0042");

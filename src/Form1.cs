@@ -13,10 +13,9 @@ namespace Citation_Management_System
 			InitializeComponent();
 		}
 
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
 		private void ExitProgramToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			Microsoft.VisualBasic.CompilerServices.ProjectData.EndApp();
+			ProjectData.EndApp();
 		}
 
 		/// <summary>

@@ -1,5 +1,5 @@
 using System;
-using global::Citation_Management_System.My;
+using Citation_Management_System.My;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -40,7 +40,7 @@ namespace Citation_Management_System
 			// Opened in append mode, so exporting the same citation number twice adds a second
 			// report to the end of the same file instead of replacing it. The number is taken into
 			// the file name with each character that a file name can't hold, such as a slash, made "_".
-			var writer = global::Citation_Management_System.My.MyProject.Computer.FileSystem.OpenTextFileWriter("Citation Number " + string.Join("_", this.TextBox1.Text.Split(System.IO.Path.GetInvalidFileNameChars())) + ".citation", true);
+			var writer = MyProject.Computer.FileSystem.OpenTextFileWriter("Citation Number " + string.Join("_", this.TextBox1.Text.Split(System.IO.Path.GetInvalidFileNameChars())) + ".citation", true);
 			{
 				writer.WriteLine("Report Management System - Exported Report");
 				writer.WriteLine("Case Number: " + this.TextBox1.Text);
@@ -86,12 +86,12 @@ namespace Citation_Management_System
 			string path = this.OpenFileDialog1.FileName;
 			// The whole file is read into one string and shown unparsed in Form2, so an opened
 			// citation is for viewing only and never fills the fields of this form.
-			var reader = global::Citation_Management_System.My.MyProject.Computer.FileSystem.OpenTextFileReader(path);
+			var reader = MyProject.Computer.FileSystem.OpenTextFileReader(path);
 			string text = reader.ReadToEnd();
 			reader.Close();
-			global::Citation_Management_System.My.MyProject.Forms.Form2.Show();
-			global::Citation_Management_System.My.MyProject.Forms.Form2.Text = "Brirotra State Police - Citation Management System - " + path;
-			global::Citation_Management_System.My.MyProject.Forms.Form2.TextBox1.Text = text;
+			MyProject.Forms.Form2.Show();
+			MyProject.Forms.Form2.Text = "Brirotra State Police - Citation Management System - " + path;
+			MyProject.Forms.Form2.TextBox1.Text = text;
 		}
 	}
 }

@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace Citation_Management_System
 {
 	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
@@ -73,7 +71,7 @@ namespace Citation_Management_System
 			// 
 			// DateTimePicker1
 			// 
-			this._DateTimePicker1.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._DateTimePicker1.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this._DateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
 			this._DateTimePicker1.Location = new System.Drawing.Point(427, 65);
 			this._DateTimePicker1.Name = "DateTimePicker1";
@@ -83,7 +81,7 @@ namespace Citation_Management_System
 			// Label3
 			// 
 			this._Label3.AutoSize = true;
-			this._Label3.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._Label3.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this._Label3.Location = new System.Drawing.Point(375, 68);
 			this._Label3.Name = "Label3";
 			this._Label3.Size = new System.Drawing.Size(50, 19);
@@ -106,7 +104,7 @@ namespace Citation_Management_System
 		});
 			this._TextBox1.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
 			this._TextBox1.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.HistoryList;
-			this._TextBox1.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._TextBox1.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this._TextBox1.Location = new System.Drawing.Point(182, 65);
 			this._TextBox1.Name = "TextBox1";
 			this._TextBox1.Size = new System.Drawing.Size(100, 26);
@@ -115,7 +113,7 @@ namespace Citation_Management_System
 			// Label2
 			// 
 			this._Label2.AutoSize = true;
-			this._Label2.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._Label2.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this._Label2.Location = new System.Drawing.Point(42, 68);
 			this._Label2.Name = "Label2";
 			this._Label2.Size = new System.Drawing.Size(139, 19);
@@ -125,7 +123,7 @@ namespace Citation_Management_System
 			// Label1
 			// 
 			this._Label1.AutoSize = true;
-			this._Label1.Font = new System.Drawing.Font("Arial Black", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._Label1.Font = new System.Drawing.Font("Arial Black", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this._Label1.Location = new System.Drawing.Point(140, 24);
 			this._Label1.Margin = new System.Windows.Forms.Padding(10, 0, 10, 0);
 			this._Label1.Name = "Label1";
@@ -208,7 +206,7 @@ namespace Citation_Management_System
 		});
 			this._TextBox2.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
 			this._TextBox2.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.HistoryList;
-			this._TextBox2.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._TextBox2.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this._TextBox2.Location = new System.Drawing.Point(182, 96);
 			this._TextBox2.Name = "TextBox2";
 			this._TextBox2.Size = new System.Drawing.Size(100, 26);
@@ -217,7 +215,7 @@ namespace Citation_Management_System
 			// Label4
 			// 
 			this._Label4.AutoSize = true;
-			this._Label4.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._Label4.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this._Label4.Location = new System.Drawing.Point(114, 99);
 			this._Label4.Name = "Label4";
 			this._Label4.Size = new System.Drawing.Size(65, 19);
@@ -240,7 +238,7 @@ namespace Citation_Management_System
 		});
 			this._TextBox3.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
 			this._TextBox3.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.HistoryList;
-			this._TextBox3.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._TextBox3.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this._TextBox3.Location = new System.Drawing.Point(446, 96);
 			this._TextBox3.Name = "TextBox3";
 			this._TextBox3.Size = new System.Drawing.Size(100, 26);
@@ -249,7 +247,7 @@ namespace Citation_Management_System
 			// Label5
 			// 
 			this._Label5.AutoSize = true;
-			this._Label5.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._Label5.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this._Label5.Location = new System.Drawing.Point(289, 99);
 			this._Label5.Name = "Label5";
 			this._Label5.Size = new System.Drawing.Size(156, 19);
@@ -272,7 +270,7 @@ namespace Citation_Management_System
 		});
 			this._TextBox4.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
 			this._TextBox4.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.HistoryList;
-			this._TextBox4.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._TextBox4.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this._TextBox4.Location = new System.Drawing.Point(446, 128);
 			this._TextBox4.Name = "TextBox4";
 			this._TextBox4.Size = new System.Drawing.Size(100, 26);
@@ -281,7 +279,7 @@ namespace Citation_Management_System
 			// Label6
 			// 
 			this._Label6.AutoSize = true;
-			this._Label6.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._Label6.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this._Label6.Location = new System.Drawing.Point(396, 131);
 			this._Label6.Name = "Label6";
 			this._Label6.Size = new System.Drawing.Size(49, 19);
@@ -304,7 +302,7 @@ namespace Citation_Management_System
 		});
 			this._TextBox5.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
 			this._TextBox5.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.HistoryList;
-			this._TextBox5.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._TextBox5.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this._TextBox5.Location = new System.Drawing.Point(182, 131);
 			this._TextBox5.Name = "TextBox5";
 			this._TextBox5.Size = new System.Drawing.Size(100, 26);
@@ -313,7 +311,7 @@ namespace Citation_Management_System
 			// Label7
 			// 
 			this._Label7.AutoSize = true;
-			this._Label7.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._Label7.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this._Label7.Location = new System.Drawing.Point(128, 135);
 			this._Label7.Name = "Label7";
 			this._Label7.Size = new System.Drawing.Size(51, 19);
@@ -323,7 +321,7 @@ namespace Citation_Management_System
 			// Label8
 			// 
 			this._Label8.AutoSize = true;
-			this._Label8.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._Label8.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this._Label8.Location = new System.Drawing.Point(42, 160);
 			this._Label8.Name = "Label8";
 			this._Label8.Size = new System.Drawing.Size(144, 19);
@@ -346,7 +344,7 @@ namespace Citation_Management_System
 		});
 			this._TextBox6.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
 			this._TextBox6.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.HistoryList;
-			this._TextBox6.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._TextBox6.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this._TextBox6.Location = new System.Drawing.Point(46, 182);
 			this._TextBox6.Multiline = true;
 			this._TextBox6.Name = "TextBox6";
@@ -370,7 +368,7 @@ namespace Citation_Management_System
 		});
 			this._TextBox7.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
 			this._TextBox7.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.HistoryList;
-			this._TextBox7.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._TextBox7.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this._TextBox7.Location = new System.Drawing.Point(46, 276);
 			this._TextBox7.Multiline = true;
 			this._TextBox7.Name = "TextBox7";
@@ -381,7 +379,7 @@ namespace Citation_Management_System
 			// Label9
 			// 
 			this._Label9.AutoSize = true;
-			this._Label9.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._Label9.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this._Label9.Location = new System.Drawing.Point(42, 254);
 			this._Label9.Name = "Label9";
 			this._Label9.Size = new System.Drawing.Size(101, 19);
@@ -391,7 +389,7 @@ namespace Citation_Management_System
 			// Label10
 			// 
 			this._Label10.AutoSize = true;
-			this._Label10.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._Label10.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			this._Label10.Location = new System.Drawing.Point(42, 348);
 			this._Label10.Name = "Label10";
 			this._Label10.Size = new System.Drawing.Size(117, 19);
@@ -400,7 +398,7 @@ namespace Citation_Management_System
 			// 
 			// NumericUpDown1
 			// 
-			this._NumericUpDown1.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+			this._NumericUpDown1.Font = new System.Drawing.Font("Arial", 12f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this._NumericUpDown1.Location = new System.Drawing.Point(46, 371);
 			this._NumericUpDown1.Maximum = new decimal(new[] {
 			99999,

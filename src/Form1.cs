@@ -31,7 +31,7 @@ namespace Citation_Management_System
 			this.TextBox5.Text = "";
 			this.TextBox6.Text = "";
 			this.TextBox7.Text = "";
-			this.NumericUpDown1.Value = Conversions.ToDecimal("0");
+			this.NumericUpDown1.Value = 0;
 			this.DateTimePicker1.Value = DateAndTime.Today;
 		}
 
@@ -70,7 +70,7 @@ namespace Citation_Management_System
 				this.TextBox5.Text = "";
 				this.TextBox6.Text = "";
 				this.TextBox7.Text = "";
-				this.NumericUpDown1.Value = Conversions.ToDecimal("0");
+				this.NumericUpDown1.Value = 0;
 				this.DateTimePicker1.Value = DateAndTime.Today;
 			}
 		}

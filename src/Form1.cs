@@ -41,23 +41,21 @@ namespace Citation_Management_System
 			// report to the end of the same file instead of replacing it. The number is taken into
 			// the file name with each character that a file name can't hold, such as a slash, made "_".
 			var writer = MyProject.Computer.FileSystem.OpenTextFileWriter("Citation Number " + string.Join("_", this.TextBox1.Text.Split(System.IO.Path.GetInvalidFileNameChars())) + ".citation", true);
-			{
-				writer.WriteLine("Report Management System - Exported Report");
-				writer.WriteLine("Case Number: " + this.TextBox1.Text);
-				writer.WriteLine("Date: " + Conversions.ToString(this.DateTimePicker1.Value));
-				writer.WriteLine("Reporting Officer: " + this.TextBox2.Text);
-				writer.WriteLine("Name of Occupant: " + this.TextBox3.Text);
-				writer.WriteLine("Driver License Number: " + this.TextBox4.Text);
-				writer.WriteLine("Date of Birth: " + this.TextBox5.Text);
-				writer.WriteLine("Reason for Stop: " + this.TextBox6.Text);
-				// The violations start on a line of their own because this field is multiline and
-				// can hold several lines.
-				writer.WriteLine("Violation(s): " + Constants.vbCrLf + this.TextBox7.Text);
-				// Chr(36) is the dollar sign, so a fine of 1500 is written as "$1500"; the
-				// thousands separator shown in the form is not used here.
-				writer.WriteLine("Citation Price: " + Strings.Chr(36) + Conversions.ToString(this.NumericUpDown1.Value));
-				writer.Close();
-			}
+			writer.WriteLine("Report Management System - Exported Report");
+			writer.WriteLine("Case Number: " + this.TextBox1.Text);
+			writer.WriteLine("Date: " + Conversions.ToString(this.DateTimePicker1.Value));
+			writer.WriteLine("Reporting Officer: " + this.TextBox2.Text);
+			writer.WriteLine("Name of Occupant: " + this.TextBox3.Text);
+			writer.WriteLine("Driver License Number: " + this.TextBox4.Text);
+			writer.WriteLine("Date of Birth: " + this.TextBox5.Text);
+			writer.WriteLine("Reason for Stop: " + this.TextBox6.Text);
+			// The violations start on a line of their own because this field is multiline and
+			// can hold several lines.
+			writer.WriteLine("Violation(s): " + Constants.vbCrLf + this.TextBox7.Text);
+			// Chr(36) is the dollar sign, so a fine of 1500 is written as "$1500"; the
+			// thousands separator shown in the form is not used here.
+			writer.WriteLine("Citation Price: " + Strings.Chr(36) + Conversions.ToString(this.NumericUpDown1.Value));
+			writer.Close();
 			// The message box only comes up after Close, so the file has been written before the
 			// form can be cleared.
 			DialogResult message = MessageBox.Show("Citation has been exported! Would you like to create a blank citation now?", "Citation Created", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);

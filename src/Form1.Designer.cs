@@ -147,8 +147,8 @@ namespace Citation_Management_System
 			this._FileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this._NewCitationToolStripMenuItem,
 			this._ToolStripSeparator1,
-			OpenCitationToolStripMenuItem,
-			ToolStripSeparator3,
+			this._OpenCitationToolStripMenuItem,
+			this._ToolStripSeparator3,
 			this._ExportCitationToolStripMenuItem,
 			this._ToolStripSeparator2,
 			this._ExitProgramToolStripMenuItem});

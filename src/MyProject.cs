@@ -1,4 +1,4 @@
-// Visual Basic's My namespace, which the VB compiler generated for the original project: only the members the forms call.
+// Visual Basic's My namespace, which the VB compiler generates for a Visual Basic project: only the members the forms call.
 namespace Citation_Management_System.My
 {
 	internal static class MyProject
